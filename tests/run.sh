@@ -7,7 +7,7 @@ check()
 {
     local name=$1 code=$2 text=$3 input=$4
     shift 4
-    out=$(printf "$input" | dotnet out/DefaultAction.dll "$@")
+    out=$(printf "$input" | timeout 20 dotnet out/DefaultAction.dll "$@")
     if [ $? = "$code" ] && [[ $out == *"$text"* ]]; then
         pass=$((pass + 1))
     else
