@@ -1,7 +1,7 @@
 #!/bin/bash
 # Builds the program once, then runs it as a test runner does, answers piped in.
 cd "$(dirname "$0")/.."
-dotnet build src -o out -v q --nologo > /dev/null || exit 1
+dotnet build src -o out -v q --nologo || exit 1
 pass=0 fail=0
 check()
 {
